@@ -72,7 +72,7 @@ namespace FleetPC_9
             check_64 = IsXP64Bit_x64();
             if (driver == 0)
             {
-                Opendriver(check_64);
+                Opendriver_x64(check_64);
                 Closedriver_x64();
             }
         }
