@@ -118,13 +118,13 @@ namespace FleetPC_9
         {
             Out32(SMB_Addr, 0xff);
             System.Threading.Thread.Sleep(10);
-            Out32((ushort)(SMB_Addr + 4), (UInt16)(DEV_Address));
+            Out32((ushort)(SMB_Addr + 4), DEV_Address);
             System.Threading.Thread.Sleep(10);
-            Out32((ushort)(SMB_Addr + 3), (UInt16)(DEV_Reg));
+            Out32((ushort)(SMB_Addr + 3), DEV_Reg);
             System.Threading.Thread.Sleep(10);
-            Out32((ushort)(SMB_Addr + 5), (UInt16)(Value));
+            Out32((ushort)(SMB_Addr + 5), Value);
             System.Threading.Thread.Sleep(10);
-            Out32((ushort)(SMB_Addr + 2), (UInt16)(0x48));
+            Out32((ushort)(SMB_Addr + 2), 0x48);
             System.Threading.Thread.Sleep(10);
         }
 
@@ -139,9 +139,9 @@ namespace FleetPC_9
             System.Threading.Thread.Sleep(10);
             Out32((ushort)(SMB_Addr + 4), (UInt16)(DEV_Address + 1));
             System.Threading.Thread.Sleep(10);
-            Out32((ushort)(SMB_Addr + 3), (UInt16)(DEV_Reg));
+            Out32((ushort)(SMB_Addr + 3), DEV_Reg);
             System.Threading.Thread.Sleep(10);
-            Out32((ushort)(SMB_Addr + 2), (UInt16)(0x48));
+            Out32((ushort)(SMB_Addr + 2), 0x48);
             System.Threading.Thread.Sleep(50);
             uint SMB_ReadBack = Inp32((ushort)(SMB_Addr + 5));
             System.Threading.Thread.Sleep(10);
